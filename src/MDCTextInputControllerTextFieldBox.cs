@@ -22,7 +22,7 @@ namespace MaterialComponents.MaterialTextFields
         IntPtr Constructor();
 
         // -(instancetype _Nonnull)initWithCoder:(NSCoder * _Nonnull)coder __attribute__((objc_designated_initializer));
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
         [Export("initWithCoder:")]
         [DesignatedInitializer]
         IntPtr Constructor(NSCoder coder);
